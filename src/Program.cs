@@ -1,0 +1,22 @@
+using System;
+using System.Windows.Forms;
+
+namespace ScreenConfigurator
+{
+    static class Program
+    {
+        /// <summary>
+        /// Точка входа: редактор изображения бегущей строки
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            FormEditor FE = new FormEditor();
+            FE.SetData(null, true);
+            FE.ShowDialog();
+        }
+    }
+}
