@@ -43,6 +43,16 @@ namespace ScreenConfigurator.Tests
             Assert.IsFalse(menu.Visible);
         }
 
+        // Clicks a button, a menu item, or an item of the picture's context menu.
+        private void Press(string name)
+        {
+            object control = Get<object>(name);
+            ToolStripItem item = control as ToolStripItem;
+            if (item == null) ((Button)control).PerformClick();
+            else if (item.Owner == Get<ContextMenuStrip>("contextMenuStripCartoon")) ContextClick(name);
+            else item.PerformClick();
+        }
+
         private static bool Lit(Bitmap bitmap, int x, int y)
         {
             return bitmap.GetPixel(x, y).ToArgb() != Color.Black.ToArgb();
@@ -131,22 +141,15 @@ namespace ScreenConfigurator.Tests
                 };
                 for (int surface = 0; surface < 3; surface++)
                 {
-                    Action<string> press = name =>
-                    {
-                        if (surface == 0) Get<Button>(name).PerformClick();
-                        else if (surface == 1) Get<ToolStripMenuItem>(name).PerformClick();
-                        else ContextClick(name);
-                    };
-
-                    press(triggers[0][surface]);
+                    Press(triggers[0][surface]);
                     Assert.AreEqual(60 * 16, LitCount(editor.GetData()), triggers[0][surface]);
                     Assert.AreEqual(Color.Red.ToArgb(), editor.GetData().GetPixel(59, 15).ToArgb());
 
-                    press(triggers[1][surface]);
+                    Press(triggers[1][surface]);
                     Assert.AreEqual(0, LitCount(editor.GetData()), triggers[1][surface]);
 
                     editor.GetData().SetPixel(3, 3, Color.Red);
-                    press(triggers[2][surface]);
+                    Press(triggers[2][surface]);
                     Bitmap picture = editor.GetData();
                     Assert.AreEqual(60 * 16 - 1, LitCount(picture), triggers[2][surface]);
                     Assert.IsFalse(Lit(picture, 3, 3));
@@ -162,36 +165,31 @@ namespace ScreenConfigurator.Tests
         {
             Ui.ShowDialog(editor, () =>
             {
-                // Each direction through a button, the "Операции" menu and the context menu; from
-                // the corners (0, 0) and (55, 15), the pixels that fall off come back opposite.
+                // Each direction through its button, "Операции" menu item and context menu item;
+                // from the corners (0, 0) and (55, 15) the LEDs that fall off come back opposite.
                 object[][] cases =
                 {
-                    new object[] { "buttonLeft", new Point(55, 0), new Point(54, 15) },
-                    new object[] { "смещениеВправоциклическоеToolStripMenuItem", new Point(1, 0), new Point(0, 15) },
-                    new object[] { "toolStripMenuItemUp", new Point(0, 15), new Point(55, 14) },
-                    new object[] { "buttonDown", new Point(0, 1), new Point(55, 0) },
-                    new object[] { "toolStripMenuItemLeft", new Point(55, 0), new Point(54, 15) },
-                    new object[] { "buttonRight", new Point(1, 0), new Point(0, 15) },
-                    new object[] { "смещениеВнизциклическоеToolStripMenuItem", new Point(0, 15), new Point(55, 14) },
-                    new object[] { "toolStripMenuItemDown", new Point(0, 1), new Point(55, 0) },
+                    new object[] { new[] { "buttonLeft", "смещениеВлевоциклическоеToolStripMenuItem", "toolStripMenuItemLeft" }, new Point(55, 0), new Point(54, 15) },
+                    new object[] { new[] { "buttonRight", "смещениеВправоциклическоеToolStripMenuItem", "toolStripMenuItemRight" }, new Point(1, 0), new Point(0, 15) },
+                    new object[] { new[] { "buttonUp", "смещениеВнизциклическоеToolStripMenuItem", "toolStripMenuItemUp" }, new Point(0, 15), new Point(55, 14) },
+                    new object[] { new[] { "buttonDown", "смещениеВнизциклическоеToolStripMenuItem1", "toolStripMenuItemDown" }, new Point(0, 1), new Point(55, 0) },
                 };
                 foreach (object[] shift in cases)
                 {
-                    string name = (string)shift[0];
-                    Get<Button>("buttonClear").PerformClick();
-                    editor.GetData().SetPixel(0, 0, Color.Red);
-                    editor.GetData().SetPixel(55, 15, Color.Red);
+                    foreach (string name in (string[])shift[0])
+                    {
+                        Press("buttonClear");
+                        editor.GetData().SetPixel(0, 0, Color.Red);
+                        editor.GetData().SetPixel(55, 15, Color.Red);
 
-                    if (name.StartsWith("button")) Get<Button>(name).PerformClick();
-                    else if (name.StartsWith("toolStripMenuItem")) ContextClick(name);
-                    else Get<ToolStripMenuItem>(name).PerformClick();
+                        Press(name);
 
-                    Bitmap picture = editor.GetData();
-                    Assert.AreEqual(2, LitCount(picture), name);
-                    foreach (Point lit in new[] { (Point)shift[1], (Point)shift[2] })
-                        Assert.IsTrue(Lit(picture, lit.X, lit.Y), name + " " + lit);
+                        Bitmap picture = editor.GetData();
+                        Assert.AreEqual(2, LitCount(picture), name);
+                        foreach (Point lit in new[] { (Point)shift[1], (Point)shift[2] })
+                            Assert.IsTrue(Lit(picture, lit.X, lit.Y), name + " " + lit);
+                    }
                 }
-                Assert.IsTrue(Lit(editor.GetData(), 0, 1), "the menu's down item");
             });
         }
 
@@ -244,7 +242,7 @@ namespace ScreenConfigurator.Tests
             Ui.ShowDialog(editor, () =>
             {
                 Ui.AnswerFileDialog(file);
-                Get<ToolStripMenuItem>("загрузитьИзображениеИзФайлаToolStripMenuItem").PerformClick();
+                Press("загрузитьИзображениеИзФайлаToolStripMenuItem");
 
                 Bitmap picture = editor.GetData();
                 Assert.AreEqual(new Size(100, 16), picture.Size);
@@ -267,7 +265,7 @@ namespace ScreenConfigurator.Tests
                     messageShown = message.GetType().Name.Contains("MessageBox");
                     message.AcceptButton.PerformClick();
                 });
-                ContextClick("toolStripMenuItemLoadFromFile");
+                Press("toolStripMenuItemLoadFromFile");
                 Assert.IsTrue(messageShown);
                 Assert.IsFalse(editor.Visible);
                 Assert.AreEqual(new Size(56, 16), editor.GetData().Size);
@@ -281,7 +279,7 @@ namespace ScreenConfigurator.Tests
             {
                 editor.GetData().SetPixel(7, 9, Color.Red);
                 Ui.AnswerFileDialog(file);
-                ContextClick("toolStripMenuItemSaveToFile");
+                Press("toolStripMenuItemSaveToFile");
             });
             using (Bitmap saved = new Bitmap(file))
             {
@@ -297,7 +295,7 @@ namespace ScreenConfigurator.Tests
             DialogResult result = Ui.ShowDialog(editor, () =>
             {
                 Mouse("OnMouseDown", 2, 2);
-                Get<Button>("buttonOK").PerformClick();
+                Press("buttonOK");
             });
             Assert.AreEqual(DialogResult.OK, result);
             Assert.IsTrue(Lit(editor.GetData(), 2, 2));
@@ -333,7 +331,7 @@ namespace ScreenConfigurator.Tests
                     Ui.Raise(editor, "OnKeyDown", new KeyEventArgs(Keys.F1));
                     Assert.IsTrue(WaitFor(opened), "F1");
                     File.Delete(opened);
-                    Get<ToolStripMenuItem>("toolStripMenuItemHelpHelp").PerformClick();
+                    Press("toolStripMenuItemHelpHelp");
                     Assert.IsTrue(WaitFor(opened), "? > Справка");
                 });
             }
@@ -366,7 +364,7 @@ namespace ScreenConfigurator.Tests
                     StringAssert.Contains("Copyright", texts);
                     shown.AcceptButton.PerformClick();
                 });
-                Get<ToolStripMenuItem>("toolStripMenuItemHelpAbout").PerformClick();
+                Press("toolStripMenuItemHelpAbout");
                 Assert.IsInstanceOf<AboutBoxMain>(about);
                 Assert.AreEqual(DialogResult.OK, about.DialogResult);
                 Assert.IsFalse(about.Visible);
