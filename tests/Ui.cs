@@ -32,7 +32,7 @@ namespace ScreenConfigurator.Tests
         }
 
         // Hands the next window that opens to answer, and closes it if answer fails.
-        public static Timer Answer(Action<Form> answer)
+        public static void Answer(Action<Form> answer)
         {
             List<Form> before = Application.OpenForms.Cast<Form>().ToList();
             Timer timer = new Timer();
@@ -53,7 +53,6 @@ namespace ScreenConfigurator.Tests
                 }
             };
             timer.Start();
-            return timer;
         }
 
         // Types the path into a file dialog's file name box and presses its Open or Save button;
