@@ -12,7 +12,6 @@ namespace ScreenConfigurator
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
 
             FormEditor FE = new FormEditor();
             FE.SetData(null, true);
