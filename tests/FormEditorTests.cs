@@ -306,7 +306,7 @@ namespace ScreenConfigurator.Tests
             result = Ui.ShowDialog(editor, () =>
             {
                 Assert.IsFalse(Get<NumericUpDown>("numericUpDownColumnsCount").Enabled);
-                editor.GetType().GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { Keys.Escape });
+                Ui.Raise(editor, "ProcessDialogKey", Keys.Escape);
             });
             Assert.AreEqual(DialogResult.Cancel, result);
             Assert.AreEqual(new Size(56, 16), editor.GetData().Size);

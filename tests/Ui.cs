@@ -81,8 +81,8 @@ namespace ScreenConfigurator.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
-        // Raises an event through the control's own On... method, as the message loop does.
-        public static void Raise(Control control, string method, EventArgs args)
+        // Calls the control's own On... or Process... method, as the message loop does.
+        public static void Raise(Control control, string method, object args)
         {
             control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { args });
         }
