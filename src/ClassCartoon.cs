@@ -189,11 +189,10 @@ namespace ScreenConfigurator
             try
             {
                 byte[] im = Convert.FromBase64String(s);
-                using (MemoryStream ms = new MemoryStream(im))
-                {
-                    // True asks the decoder to apply colour management data embedded in the image.
-                    PictureInternal = (Bitmap)(Bitmap.FromStream(ms, true));
-                }
+                // The stream stays open: the bitmap reads from it for its whole lifetime.
+                MemoryStream ms = new MemoryStream(im);
+                // True asks the decoder to apply colour management data embedded in the image.
+                PictureInternal = (Bitmap)(Bitmap.FromStream(ms, true));
             }
             catch
             {

@@ -308,7 +308,6 @@ namespace ScreenConfigurator
                             System.IO.FileMode.Open, System.IO.FileAccess.Read))
                         {
                             Bitmap bmpTemp = (Bitmap)Image.FromStream(s);
-                            s.Close();
 
                             // Accepts only images exactly as tall as the display and between the
                             // minimum and maximum widths. Any other size ends the whole
@@ -333,6 +332,9 @@ namespace ScreenConfigurator
                                 numericUpDownColumnsCount.Value = Convert.ToDecimal(bmpTemp.Width);
 
                                 Cartoon = new Bitmap(bmpTemp);
+                                // The bitmap reads from the stream until it is copied.
+                                bmpTemp.Dispose();
+                                s.Close();
 
                                 pictureBoxCartoon.Invalidate();
                                 CartoonIsNotSaved = true;
@@ -562,6 +564,7 @@ namespace ScreenConfigurator
             }
 
             Cartoon = new Bitmap(bmp);
+            bmp.Dispose();
 
             // The first ValueChanged comes from SetData or the designer's initial value, not from
             // the user, so it is not treated as an unsaved edit. Only later changes set
@@ -683,6 +686,7 @@ namespace ScreenConfigurator
         {
             AboutBoxMain ABM = new AboutBoxMain();
             ABM.ShowDialog();
+            ABM.Dispose();
         }
 
         private void FormEditor_KeyDown(object sender, KeyEventArgs e)
