@@ -62,8 +62,8 @@ namespace ScreenConfigurator
             this.очиститьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.залитьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.обратитьToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.смещениеВверхциклическоеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.смещениеВнизциклическоеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.смещениеВнизциклическоеToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.смещениеВлевоциклическоеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.смещениеВправоциклическоеToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemHelp = new System.Windows.Forms.ToolStripMenuItem();
@@ -366,8 +366,8 @@ namespace ScreenConfigurator
             this.очиститьToolStripMenuItem,
             this.залитьToolStripMenuItem,
             this.обратитьToolStripMenuItem,
+            this.смещениеВверхциклическоеToolStripMenuItem,
             this.смещениеВнизциклическоеToolStripMenuItem,
-            this.смещениеВнизциклическоеToolStripMenuItem1,
             this.смещениеВлевоциклическоеToolStripMenuItem,
             this.смещениеВправоциклическоеToolStripMenuItem});
             this.редактированиеИзображенияToolStripMenuItem.Name = "редактированиеИзображенияToolStripMenuItem";
@@ -395,19 +395,19 @@ namespace ScreenConfigurator
             this.обратитьToolStripMenuItem.Text = "Обратить";
             this.обратитьToolStripMenuItem.Click += new System.EventHandler(this.обратитьToolStripMenuItem_Click);
             // 
+            // смещениеВверхциклическоеToolStripMenuItem
+            // 
+            this.смещениеВверхциклическоеToolStripMenuItem.Name = "смещениеВверхциклическоеToolStripMenuItem";
+            this.смещениеВверхциклическоеToolStripMenuItem.Size = new System.Drawing.Size(223, 22);
+            this.смещениеВверхциклическоеToolStripMenuItem.Text = "Циклический сдвиг вверх";
+            this.смещениеВверхциклическоеToolStripMenuItem.Click += new System.EventHandler(this.смещениеВверхциклическоеToolStripMenuItem_Click);
+            // 
             // смещениеВнизциклическоеToolStripMenuItem
             // 
             this.смещениеВнизциклическоеToolStripMenuItem.Name = "смещениеВнизциклическоеToolStripMenuItem";
             this.смещениеВнизциклическоеToolStripMenuItem.Size = new System.Drawing.Size(223, 22);
-            this.смещениеВнизциклическоеToolStripMenuItem.Text = "Циклический сдвиг вверх";
+            this.смещениеВнизциклическоеToolStripMenuItem.Text = "Циклический сдвиг вниз";
             this.смещениеВнизциклическоеToolStripMenuItem.Click += new System.EventHandler(this.смещениеВнизциклическоеToolStripMenuItem_Click);
-            // 
-            // смещениеВнизциклическоеToolStripMenuItem1
-            // 
-            this.смещениеВнизциклическоеToolStripMenuItem1.Name = "смещениеВнизциклическоеToolStripMenuItem1";
-            this.смещениеВнизциклическоеToolStripMenuItem1.Size = new System.Drawing.Size(223, 22);
-            this.смещениеВнизциклическоеToolStripMenuItem1.Text = "Циклический сдвиг вниз";
-            this.смещениеВнизциклическоеToolStripMenuItem1.Click += new System.EventHandler(this.смещениеВнизциклическоеToolStripMenuItem1_Click);
             // 
             // смещениеВлевоциклическоеToolStripMenuItem
             // 
@@ -533,8 +533,8 @@ namespace ScreenConfigurator
         private System.Windows.Forms.ToolStripMenuItem очиститьToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem залитьToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem обратитьToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem смещениеВверхциклическоеToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem смещениеВнизциклическоеToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem смещениеВнизциклическоеToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem смещениеВлевоциклическоеToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem смещениеВправоциклическоеToolStripMenuItem;
         private System.Windows.Forms.ToolTip toolTipMain;

@@ -650,12 +650,12 @@ namespace ScreenConfigurator
             CartoonInvert();
         }
 
-        private void смещениеВнизциклическоеToolStripMenuItem_Click(object sender, EventArgs e)
+        private void смещениеВверхциклическоеToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CartoonUp();
         }
 
-        private void смещениеВнизциклическоеToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void смещениеВнизциклическоеToolStripMenuItem_Click(object sender, EventArgs e)
         {
             CartoonDown();
         }

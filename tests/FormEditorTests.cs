@@ -171,8 +171,8 @@ namespace ScreenConfigurator.Tests
                 {
                     new object[] { new[] { "buttonLeft", "смещениеВлевоциклическоеToolStripMenuItem", "toolStripMenuItemLeft" }, new Point(55, 0), new Point(54, 15) },
                     new object[] { new[] { "buttonRight", "смещениеВправоциклическоеToolStripMenuItem", "toolStripMenuItemRight" }, new Point(1, 0), new Point(0, 15) },
-                    new object[] { new[] { "buttonUp", "смещениеВнизциклическоеToolStripMenuItem", "toolStripMenuItemUp" }, new Point(0, 15), new Point(55, 14) },
-                    new object[] { new[] { "buttonDown", "смещениеВнизциклическоеToolStripMenuItem1", "toolStripMenuItemDown" }, new Point(0, 1), new Point(55, 0) },
+                    new object[] { new[] { "buttonUp", "смещениеВверхциклическоеToolStripMenuItem", "toolStripMenuItemUp" }, new Point(0, 15), new Point(55, 14) },
+                    new object[] { new[] { "buttonDown", "смещениеВнизциклическоеToolStripMenuItem", "toolStripMenuItemDown" }, new Point(0, 1), new Point(55, 0) },
                 };
                 foreach (object[] shift in cases)
                 {
