@@ -158,7 +158,7 @@ namespace ScreenConfigurator
         private void formReconfigure()
         {
             this.SuspendLayout();
-            Int32 clientWidthMain, clientHeightMain, _circleDelta, _circleRadius;
+            Int32 clientWidthMain, clientHeightMain, circleDeltaByWidth, circleDeltaByHeight;
 
             clientWidthMain   = ClientSize.Width  - 2 * formBounds;
             // The available height leaves room for the margins, the scroll bar, and the taller of
@@ -167,14 +167,14 @@ namespace ScreenConfigurator
                                     - hScrollBarCartoon.Height 
                                     - System.Math.Max(numericUpDownColumnsCount.Height, labelColumnsCount.Height);
             
-            _circleDelta      = clientWidthMain  / sizeCartoon.Width;
-            _circleRadius     = clientHeightMain / sizeCartoon.Height;
+            circleDeltaByWidth  = clientWidthMain  / sizeCartoon.Width;
+            circleDeltaByHeight = clientHeightMain / sizeCartoon.Height;
 
             // The pitch is the smaller of the width-based and height-based cell sizes, so every
             // LED stays square and the whole grid fits both ways. With 700 px across 56 columns
             // the width gives 12, and with 400 px down 16 rows the height gives 25, so the pitch
             // is 12.
-            circleDelta       = _circleDelta > _circleRadius ? _circleRadius : _circleDelta;
+            circleDelta       = circleDeltaByWidth > circleDeltaByHeight ? circleDeltaByHeight : circleDeltaByWidth;
 
             circleRadius      = circleDelta / 2;
             // The radius is cut by one so neighbouring circles keep a gap. With a pitch of 12 the
