@@ -113,7 +113,7 @@ namespace ScreenConfigurator
                     // The scroll bar's Minimum equals the visible width, so Value - Minimum is the
                     // number of hidden columns scrolled past; with Value 60 and Minimum 56, screen
                     // column 0 shows bitmap column 4.
-                    Int32 value = (Int32) (j + Convert.ToInt32(hScrollBarCartoon.Value) - Convert.ToInt32(hScrollBarCartoon.Minimum));
+                    Int32 value = j + hScrollBarCartoon.Value - hScrollBarCartoon.Minimum;
 
                     Pen   pen   = null;
                     Brush brush = null;
@@ -329,7 +329,7 @@ namespace ScreenConfigurator
                                 // Setting the column count raises ValueChanged, which rebuilds
                                 // Cartoon at this width from the old image. The assignment to
                                 // Cartoon that follows then replaces it with the loaded pixels.
-                                numericUpDownColumnsCount.Value = Convert.ToDecimal(bmpTemp.Width);
+                                numericUpDownColumnsCount.Value = bmpTemp.Width;
 
                                 Cartoon = new Bitmap(bmpTemp);
                                 // The bitmap reads from the stream until it is copied.
@@ -373,8 +373,8 @@ namespace ScreenConfigurator
                     // Each shift copies from a snapshot, because Cartoon is both the source and
                     // the target. The first DrawImage moves the body of the image by one pixel,
                     // and the second wraps the strip that fell off back onto the opposite edge.
-                    G.DrawImage(TempBmp, 0, 0, new Rectangle(1, 0, (int)Cartoon.Width - 1, Cartoon.Height), GraphicsUnit.Pixel);
-                    G.DrawImage(TempBmp, (int)Cartoon.Width - 1, 0, new Rectangle(0, 0, 1, Cartoon.Height), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, 0, 0, new Rectangle(1, 0, Cartoon.Width - 1, Cartoon.Height), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, Cartoon.Width - 1, 0, new Rectangle(0, 0, 1, Cartoon.Height), GraphicsUnit.Pixel);
                 }
             }
 
@@ -387,8 +387,8 @@ namespace ScreenConfigurator
             {
                 using (Graphics G = Graphics.FromImage(Cartoon))
                 {
-                    G.DrawImage(TempBmp, 1, 0, new Rectangle(0, 0, (int)Cartoon.Width - 1, Cartoon.Height), GraphicsUnit.Pixel);
-                    G.DrawImage(TempBmp, 0, 0, new Rectangle((int)Cartoon.Width - 1, 0, 1, Cartoon.Height), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, 1, 0, new Rectangle(0, 0, Cartoon.Width - 1, Cartoon.Height), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, 0, 0, new Rectangle(Cartoon.Width - 1, 0, 1, Cartoon.Height), GraphicsUnit.Pixel);
                 }
             }
 
@@ -401,7 +401,7 @@ namespace ScreenConfigurator
             {
                 using (Graphics G = Graphics.FromImage(Cartoon))
                 {
-                    G.DrawImage(TempBmp, 0, 0, new Rectangle(0, 1, (int)Cartoon.Width, Cartoon.Height - 1), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, 0, 0, new Rectangle(0, 1, Cartoon.Width, Cartoon.Height - 1), GraphicsUnit.Pixel);
                     G.DrawImage(TempBmp, 0, Cartoon.Height - 1, new Rectangle(0, 0, Cartoon.Width, 1), GraphicsUnit.Pixel);
                 }
             }
@@ -415,7 +415,7 @@ namespace ScreenConfigurator
             {
                 using (Graphics G = Graphics.FromImage(Cartoon))
                 {
-                    G.DrawImage(TempBmp, 0, 1, new Rectangle(0, 0, (int)Cartoon.Width, Cartoon.Height - 1), GraphicsUnit.Pixel);
+                    G.DrawImage(TempBmp, 0, 1, new Rectangle(0, 0, Cartoon.Width, Cartoon.Height - 1), GraphicsUnit.Pixel);
                     G.DrawImage(TempBmp, 0, 0, new Rectangle(0, Cartoon.Height - 1, Cartoon.Width, 1), GraphicsUnit.Pixel);
                 }
             }
