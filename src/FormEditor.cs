@@ -435,30 +435,27 @@ namespace ScreenConfigurator
         // Обратить изображение
         private void CartoonInvert()
         {
-            using (Graphics G = Graphics.FromImage(Cartoon))
+            for (int i = 0; i < sizeCartoon.Height; i++)
             {
-                for (int i = 0; i < sizeCartoon.Height; i++)
+                for (int j = 0; j < Cartoon.Width; j++)
                 {
-                    for (int j = 0; j < Cartoon.Width; j++)
+                    Color color;
+                    Color c = Cartoon.GetPixel(j, i);
+
+                    if (c.ToArgb() == Color.Black.ToArgb())
                     {
-                        Color color;
-                        Color c = Cartoon.GetPixel(j, i);
-
-                        if (c.ToArgb() == Color.Black.ToArgb())
-                        {
-                            // Lit columns beyond the visible width are stored as Firebrick rather
-                            // than Red. Both colours count as lit, because every test compares
-                            // only against black.
-                            color = j < sizeCartoon.Width ? Color.Red : Color.Firebrick;
-                        }
-                        else
-                        {
-                            color = Color.Black;
-
-                        }
-
-                        Cartoon.SetPixel(j, i, color);
+                        // Lit columns beyond the visible width are stored as Firebrick rather
+                        // than Red. Both colours count as lit, because every test compares
+                        // only against black.
+                        color = j < sizeCartoon.Width ? Color.Red : Color.Firebrick;
                     }
+                    else
+                    {
+                        color = Color.Black;
+
+                    }
+
+                    Cartoon.SetPixel(j, i, color);
                 }
             }
 
@@ -556,8 +553,7 @@ namespace ScreenConfigurator
             {
                 G.DrawImageUnscaled(Cartoon, 0,0);
 
-		        Size sizeTemp = bmp.Size;
-		        if(sizeTemp.Width > Cartoon.Size.Width)
+		        if(bmp.Width > Cartoon.Width)
 		        {
                     G.FillRectangle(Brushes.Black, Cartoon.Width,0,bmp.Width,Cartoon.Height);
 		        }
