@@ -332,9 +332,9 @@ namespace ScreenConfigurator
                                 numericUpDownColumnsCount.Value = bmpTemp.Width;
 
                                 Cartoon = new Bitmap(bmpTemp);
-                                // The bitmap reads from the stream until it is copied.
+                                // The bitmap reads from the stream until it is copied; the
+                                // using closes the stream after that.
                                 bmpTemp.Dispose();
-                                s.Close();
 
                                 pictureBoxCartoon.Invalidate();
                                 CartoonIsNotSaved = true;
